@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class CameraScript : MonoBehaviour
+{
+	public static CameraScript instance;
+
+	private void Awake()
+	{
+		instance = this;
+	}
+
+	public void Init()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class GiftManager : MonoBehaviour
+{
+	public void Init()
+	{
+	}
+}

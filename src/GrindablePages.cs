@@ -1,0 +1,10 @@
+public static class GrindablePages
+{
+	public static void Init()
+	{
+	}
+
+	public static void SetSecrets()
+	{
+	}
+}

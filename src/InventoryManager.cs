@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class InventoryManager : MonoBehaviour
+{
+	public void Init()
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class LanguageManager : MonoBehaviour
+{
+	public void Init()
+	{
+	}
+}

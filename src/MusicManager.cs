@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class MusicManager : MonoBehaviour
+{
+	public void Init()
+	{
+	}
+}

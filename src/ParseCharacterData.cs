@@ -1,0 +1,10 @@
+using System.Collections;
+using UnityEngine;
+
+public class ParseCharacterData : MonoBehaviour
+{
+	public IEnumerator Init()
+	{
+		yield break;
+	}
+}

@@ -1,0 +1,6 @@
+public static class UIColour
+{
+	public static void Init()
+	{
+	}
+}
