@@ -22,4 +22,19 @@ public class GameTest
 		Assert.NotSame(save, SaveData.instance);
 		Assert.Equal(0, SaveData.instance.myData.keyCount);
 	}
+
+	[Fact]
+	public void ShadowFollowsParentUntilItIsGone()
+	{
+		GameObject parent = new GameObject();
+		parent.transform.localPosition = new Vector2(2f, 4f);
+		ShadowScript shadow = new GameObject().AddComponent<ShadowScript>();
+		shadow.myParent = parent.transform;
+		Engine.Frame();
+		Transform at = shadow.transform;
+		Assert.Equal((2f, 0f, 0.875f), (at.localPosition.x, at.localPosition.y, at.localScale.x));
+		Object.Destroy(parent);
+		Engine.Frame();
+		Assert.True(shadow == null);
+	}
 }
