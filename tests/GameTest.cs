@@ -37,4 +37,15 @@ public class GameTest
 		Engine.Frame();
 		Assert.True(shadow == null);
 	}
+
+	[Fact]
+	public void SpotlightMovesRoundItsEllipse()
+	{
+		GameObject light = new GameObject();
+		RectTransform rect = light.AddComponent<RectTransform>();
+		light.AddComponent<SpotlightScript>().angle = 87.5f;
+		Engine.Frame();
+		Assert.Equal(0f, rect.anchoredPosition.x, 3);
+		Assert.Equal(101f, rect.anchoredPosition.y, 3);
+	}
 }
