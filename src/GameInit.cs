@@ -52,8 +52,8 @@ public class GameInit : MonoBehaviour
 				name = "Audio Manager"
 			};
 			audioManager.transform.SetParent(base.transform);
-			AudioManager thing = audioManager.AddComponent<AudioManager>();
-			yield return base.StartCoroutine(thing.Init());
+			AudioManager audio = audioManager.AddComponent<AudioManager>();
+			yield return base.StartCoroutine(audio.Init());
 			Debug.LogFormat("00001 001 现在：{0}", new object[]{System.DateTime.Now});
 			GameObject musicManager = new GameObject
 			{
